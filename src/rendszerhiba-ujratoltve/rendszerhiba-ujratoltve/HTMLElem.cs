@@ -1,0 +1,8 @@
+namespace Rendszerhiba_Újratöltve
+{
+    interface IHTMLElem
+    {
+        string Kiír();
+
+    }
+}

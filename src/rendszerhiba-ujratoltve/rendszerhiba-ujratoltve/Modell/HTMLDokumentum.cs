@@ -1,0 +1,17 @@
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Rendszerhiba_Újratöltve.Modell
+{
+    class HTMLDokumentum : ÖsszetettHTMLElem
+    {
+        public HTMLDokumentum(IEnumerable<IHTMLElem> elemek) : base(elemek) { }
+
+        public override string Kiír()
+        {
+            return "<html>\n<body>\n" + KiírTartalamat() + "\n</body>\n</html>";
+        }
+
+        protected override string Elválasztó { get { return "\n"; } }
+    }
+}

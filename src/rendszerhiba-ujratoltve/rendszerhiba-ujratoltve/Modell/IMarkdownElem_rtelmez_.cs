@@ -1,0 +1,8 @@
+namespace Rendszerhiba_Újratöltve.Modell
+{
+    interface IMarkdownElemÉrtelmező
+    {
+        bool Értelemezhető(string szöveg, int index);
+        IHTMLElem Értelmez(string szöveg, ref int index);
+    }
+}

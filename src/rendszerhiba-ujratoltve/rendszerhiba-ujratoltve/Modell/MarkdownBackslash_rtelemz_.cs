@@ -1,0 +1,16 @@
+namespace Rendszerhiba_Újratöltve.Modell
+{
+    class MarkdownBackslashÉrtelemző : IMarkdownElemÉrtelmező
+    {
+        public bool Értelemezhető(string szöveg, int index)
+        {
+            return szöveg[index] == '\\';
+        }
+
+        public IHTMLElem Értelmez(string szöveg, ref int index)
+        {
+            index += 1;
+            return new HTMLKarakter(szöveg[index++]);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Rendszerhiba_Újratöltve.Modell
+{
+    class MarkdownEgyszerűKarakterÉrtelmező : IMarkdownElemÉrtelmező
+    {
+        public bool Értelemezhető(string szöveg, int index)
+        {
+            return true;
+        }
+
+        public IHTMLElem Értelmez(string szöveg, ref int index)
+        {
+            return new HTMLKarakter(szöveg[index++]);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Linq;
+
+namespace Rendszerhiba_Újratöltve.Modell
+{
+    class MarkdownLinkÉrtelmező : IMarkdownElemÉrtelmező
+    {
+        public bool Értelemezhető(string szöveg, int index)
+        {
+            return szöveg[index] == '[';
+        }
+
+        public IHTMLElem Értelmez(string szöveg, ref int index)
+        {
+            index += 1;
+            var tartalomLista = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index);
+            index += 2;
+            var ÚjIndex = szöveg.IndexOf(')', index);
+            var hivatkozás = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index);
+            index += 1;
+            var link = string.Join("", hivatkozás.Select(elem => elem.Kiír()));
+            return new HTMLLink(link, tartalomLista);
+        }
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Rendszerhiba_Újratöltve.Modell
+{
+    static class MarkdownÉrtelmező
+    {
+        private static IEnumerable<IMarkdownElemÉrtelmező> értelmezők  = new IMarkdownElemÉrtelmező[]
+        {
+      
+    new MarkdownBackslashÉrtelemző(),
+      new MarkdownLinkÉrtelmező(),
+      new MarkdownLinkVégÉrtelmező(),
+      
+      new MarkdownEgyszerűKarakterÉrtelmező()
+        };
+
+        public static HTMLDokumentum Értelmez(string értelmezendőSzöveg)
+        {
+            return new HTMLDokumentum(BekezdésekreBontás(értelmezendőSzöveg)
+              .Select(bekezdés => BekezdésÉrtelemezés(bekezdés)));
+        }
+
+        private static IEnumerable<string> BekezdésekreBontás(string szöveg)
+        {
+            szöveg = szöveg.Replace("\r\n", "\n");
+            var sorok = szöveg.Split('\n');
+            var lista = new List<string>();
+            bool újBekezdésKell = true;
+            foreach (var sor in sorok)
+            {
+                if (string.IsNullOrWhiteSpace(sor))
+                {
+                    újBekezdésKell = true;
+                    continue;
+                }
+                else if (újBekezdésKell)
+                {
+                    lista.Add(sor);
+                    újBekezdésKell = false;
+                }
+                else
+                {
+                    lista[lista.Count - 1] += " " + sor;
+                }
+            }
+            return lista;
+        }
+
+        private static IHTMLElem BekezdésÉrtelemezés(string szöveg)
+        {
+            szöveg = szöveg.TrimStart(null);
+            if (szöveg.StartsWith("#"))
+            {
+                return CímsorÉrtelemezés(szöveg);
+            }
+            else
+            {
+                return new HTMLBekezdés(EgyszerűSzövegÉrtelmezés(szöveg));
+            }
+        }
+
+        private static IHTMLElem CímsorÉrtelemezés(string szöveg)
+        {
+            var index = szöveg.IndexOf(' ');
+            return new HTMLCímsor(index, EgyszerűSzövegÉrtelmezés(szöveg.Substring(index + 1)));
+        }
+
+        public static IEnumerable<IHTMLElem> EgyszerűSzövegÉrtelmezés(string szöveg)
+        {
+            int index = 0;
+            return EgyszerűSzövegÉrtelmezés(szöveg, ref index);
+        }
+
+        public static IEnumerable<IHTMLElem> EgyszerűSzövegÉrtelmezés(string szöveg, ref int index)
+        {
+            bool vastag = false;
+            bool dőlt = false;
+            var lista = new List<IHTMLElem>();
+            while (index != szöveg.Length)
+            {
+                if (szöveg[index] == '*')
+                {
+                    index += 1;
+                    if (szöveg.Length >= index + 1 && szöveg[index] == '*')
+                    {
+                        vastag = !vastag;
+                        index += 1;
+                    }
+                    else
+                    {
+                        dőlt = !dőlt;
+                    }
+
+                    var ÚjIndex = szöveg.IndexOf('*', index);
+                    if (ÚjIndex == -1)
+                    {
+                        ÚjIndex = szöveg.Length;
+                    }
+
+                    var tartalom = EgyszerűSzövegÉrtelmezés(szöveg.Substring(index, ÚjIndex - index));
+
+                    if (vastag)
+                    {
+                        if (dőlt)
+                        {
+                            lista.Add(new HTMLFontos(new[] { new HTMLKiemelés(tartalom) }));
+                        }
+                        else
+                        {
+                            lista.Add(new HTMLFontos(tartalom));
+                        }
+                    }
+                    else
+                    {
+                        if (dőlt)
+                        {
+                            lista.Add(new HTMLKiemelés(tartalom));
+                        }
+                        else
+                        {
+                            lista.AddRange(tartalom);
+                        }
+                    }
+                    index = ÚjIndex;
+                    continue;
+                }
+
+                var index2 = index;
+                var értelmező = értelmezők.First(é => é.Értelemezhető(szöveg, index2));
+                var elem = értelmező.Értelmez(szöveg, ref index);
+                if (elem == null)
+                {
+                    return lista;
+                }
+                lista.Add(elem);
+            }
+
+            return lista;
+
+        }
+    }
+}
