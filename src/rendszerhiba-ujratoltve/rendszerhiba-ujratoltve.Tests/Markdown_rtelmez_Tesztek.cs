@@ -38,6 +38,14 @@ namespace Rendszerhiba_Újratöltve.Tests
             Assert.Equal("<p>a <a href=\"x%22y\">b c</a> d</p>", Törzs("a [b c](x\"y) d"));
         }
 
+        [Theory]
+        [InlineData("Zárójel (ebben) után] folytatás.", "<p>Zárójel (ebben) után] folytatás.</p>")]
+        [InlineData("**a (b) c** d [e](f) g", "<p><strong>a (b) c</strong> d <a href=\"f\">e</a> g</p>")]
+        public void ZárójelCsakALinkbenZárja(string markdown, string várt)
+        {
+            Assert.Equal(várt, Törzs(markdown));
+        }
+
         [Fact]
         public void ABackslashUtániKarakterSimaÉsAKacsacsőrökKódoltak()
         {

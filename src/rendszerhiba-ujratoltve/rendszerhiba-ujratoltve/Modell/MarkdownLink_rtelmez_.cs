@@ -13,10 +13,10 @@ namespace Rendszerhiba_Újratöltve.Modell
         public IHTMLElem Értelmez(string szöveg, ref int index)
         {
             index += 1;
-            var tartalomLista = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index);
+            var tartalomLista = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index, true);
             index += 2;
             var ÚjIndex = szöveg.IndexOf(')', index);
-            var hivatkozás = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index);
+            var hivatkozás = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index, true);
             index += 1;
             var link = string.Join("", hivatkozás.Select(elem => elem.Kiír()));
             return new HTMLLink(link, tartalomLista);

@@ -71,10 +71,10 @@ namespace Rendszerhiba_Újratöltve.Modell
         public static IEnumerable<IHTMLElem> EgyszerűSzövegÉrtelmezés(string szöveg)
         {
             int index = 0;
-            return EgyszerűSzövegÉrtelmezés(szöveg, ref index);
+            return EgyszerűSzövegÉrtelmezés(szöveg, ref index, false);
         }
 
-        public static IEnumerable<IHTMLElem> EgyszerűSzövegÉrtelmezés(string szöveg, ref int index)
+        public static IEnumerable<IHTMLElem> EgyszerűSzövegÉrtelmezés(string szöveg, ref int index, bool linkben)
         {
             bool vastag = false;
             bool dőlt = false;
@@ -129,7 +129,7 @@ namespace Rendszerhiba_Újratöltve.Modell
                 }
 
                 var index2 = index;
-                var értelmező = értelmezők.First(é => é.Értelemezhető(szöveg, index2));
+                var értelmező = értelmezők.First(é => é.Értelemezhető(szöveg, index2) && (linkben || !(é is MarkdownLinkVégÉrtelmező)));
                 var elem = értelmező.Értelmez(szöveg, ref index);
                 if (elem == null)
                 {
