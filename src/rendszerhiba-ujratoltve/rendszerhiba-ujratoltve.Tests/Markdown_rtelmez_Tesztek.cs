@@ -38,6 +38,13 @@ namespace Rendszerhiba_Újratöltve.Tests
             Assert.Equal("<p>a <a href=\"x%22y\">b c</a> d</p>", Törzs("a [b c](x\"y) d"));
         }
 
+        [Fact]
+        public void FélkövérALinkSzövegében()
+        {
+            Assert.Equal("<p>Link: <a href=\"http://example.com/\">a <strong>Google</strong> oldal</a> vége.</p>",
+                Törzs("Link: [a **Google** oldal](http://example.com/) vége."));
+        }
+
         [Theory]
         [InlineData("Zárójel (ebben) után] folytatás.", "<p>Zárójel (ebben) után] folytatás.</p>")]
         [InlineData("**a (b) c** d [e](f) g", "<p><strong>a (b) c</strong> d <a href=\"f\">e</a> g</p>")]

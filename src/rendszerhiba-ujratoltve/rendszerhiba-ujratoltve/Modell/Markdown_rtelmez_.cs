@@ -100,7 +100,8 @@ namespace Rendszerhiba_Újratöltve.Modell
                         ÚjIndex = szöveg.Length;
                     }
 
-                    var tartalom = EgyszerűSzövegÉrtelmezés(szöveg.Substring(index, ÚjIndex - index));
+                    var részIndex = 0;
+                    var tartalom = EgyszerűSzövegÉrtelmezés(szöveg.Substring(index, ÚjIndex - index), ref részIndex, linkben);
 
                     if (vastag)
                     {
@@ -124,7 +125,7 @@ namespace Rendszerhiba_Újratöltve.Modell
                             lista.AddRange(tartalom);
                         }
                     }
-                    index = ÚjIndex;
+                    index += részIndex;
                     continue;
                 }
 
