@@ -20,6 +20,7 @@ namespace Rendszerhiba_Újratöltve.Tests
         public void AKettőskeresztekSzámaACímsorSzintje()
         {
             Assert.Equal("<h2>Cím</h2>", Törzs("## Cím"));
+            Assert.Equal("<h1>Cím</h1>\n<p>szöveg</p>\n<p>#nem cím</p>", Törzs("# Cím\nszöveg\n\n#nem cím"));
         }
 
         [Theory]
@@ -48,6 +49,7 @@ namespace Rendszerhiba_Újratöltve.Tests
         [Theory]
         [InlineData("Zárójel (ebben) után] folytatás.", "<p>Zárójel (ebben) után] folytatás.</p>")]
         [InlineData("**a (b) c** d [e](f) g", "<p><strong>a (b) c</strong> d <a href=\"f\">e</a> g</p>")]
+        [InlineData("[x] y és [a](b", "<p>[x] y és [a](b</p>")]
         public void ZárójelCsakALinkbenZárja(string markdown, string várt)
         {
             Assert.Equal(várt, Törzs(markdown));
@@ -57,6 +59,7 @@ namespace Rendszerhiba_Újratöltve.Tests
         public void ABackslashUtániKarakterSimaÉsAKacsacsőrökKódoltak()
         {
             Assert.Equal("<p>*a* \\ &lt;b&gt;</p>", Törzs("\\*a\\* \\\\ <b>"));
+            Assert.Equal("<p><em>a*b</em> vége\\</p>", Törzs("*a\\*b* vége\\"));
         }
     }
 }

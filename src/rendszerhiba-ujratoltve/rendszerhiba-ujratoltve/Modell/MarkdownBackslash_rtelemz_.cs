@@ -4,7 +4,7 @@ namespace Rendszerhiba_Újratöltve.Modell
     {
         public bool Értelemezhető(string szöveg, int index)
         {
-            return szöveg[index] == '\\';
+            return szöveg[index] == '\\' && index + 1 < szöveg.Length;
         }
 
         public IHTMLElem Értelmez(string szöveg, ref int index)

@@ -12,11 +12,22 @@ namespace Rendszerhiba_Újratöltve.Modell
 
         public IHTMLElem Értelmez(string szöveg, ref int index)
         {
+            var kezdet = index;
             index += 1;
             var tartalomLista = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index, true);
+            if (szöveg.Length < index + 2 || szöveg.Substring(index, 2) != "](")
+            {
+                index = kezdet + 1;
+                return new HTMLKarakter('[');
+            }
             index += 2;
             var ÚjIndex = szöveg.IndexOf(')', index);
             var hivatkozás = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index, true);
+            if (index == szöveg.Length)
+            {
+                index = kezdet + 1;
+                return new HTMLKarakter('[');
+            }
             index += 1;
             var link = string.Join("", hivatkozás.Select(elem => elem.Kiír()));
             return new HTMLLink(link, tartalomLista);

@@ -39,7 +39,7 @@ namespace Rendszerhiba_Újratöltve.Modell
                 else if (újBekezdésKell)
                 {
                     lista.Add(sor);
-                    újBekezdésKell = false;
+                    újBekezdésKell = CímsorE(sor);
                 }
                 else
                 {
@@ -52,7 +52,7 @@ namespace Rendszerhiba_Újratöltve.Modell
         private static IHTMLElem BekezdésÉrtelemezés(string szöveg)
         {
             szöveg = szöveg.TrimStart(null);
-            if (szöveg.StartsWith("#"))
+            if (CímsorE(szöveg))
             {
                 return CímsorÉrtelemezés(szöveg);
             }
@@ -60,6 +60,12 @@ namespace Rendszerhiba_Újratöltve.Modell
             {
                 return new HTMLBekezdés(EgyszerűSzövegÉrtelmezés(szöveg));
             }
+        }
+
+        private static bool CímsorE(string sor)
+        {
+            sor = sor.TrimStart(null);
+            return sor.StartsWith("#") && sor.TrimStart('#').StartsWith(" ");
         }
 
         private static IHTMLElem CímsorÉrtelemezés(string szöveg)
@@ -94,8 +100,12 @@ namespace Rendszerhiba_Újratöltve.Modell
                         dőlt = !dőlt;
                     }
 
-                    var ÚjIndex = szöveg.IndexOf('*', index);
-                    if (ÚjIndex == -1)
+                    var ÚjIndex = index;
+                    while (ÚjIndex < szöveg.Length && szöveg[ÚjIndex] != '*')
+                    {
+                        ÚjIndex += szöveg[ÚjIndex] == '\\' ? 2 : 1;
+                    }
+                    if (ÚjIndex > szöveg.Length)
                     {
                         ÚjIndex = szöveg.Length;
                     }
