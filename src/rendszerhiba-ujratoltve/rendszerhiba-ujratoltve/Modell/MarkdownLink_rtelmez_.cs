@@ -21,7 +21,6 @@ namespace Rendszerhiba_Újratöltve.Modell
                 return new HTMLKarakter('[');
             }
             index += 2;
-            var ÚjIndex = szöveg.IndexOf(')', index);
             var hivatkozás = MarkdownÉrtelmező.EgyszerűSzövegÉrtelmezés(szöveg, ref index, true);
             if (index == szöveg.Length)
             {
