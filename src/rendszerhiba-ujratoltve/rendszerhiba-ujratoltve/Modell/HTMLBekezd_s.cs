@@ -9,7 +9,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 
         public override string Kiír()
         {
-            return "<p>" + KiírTartalamat() + "</p>";
+            return "<p>" + KiírTartalmat() + "</p>";
         }
 
     }

@@ -14,7 +14,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 
         public override string Kiír()
         {
-            return "<h" + HTMLCímsorSzint + ">" + KiírTartalamat() + "</h" + HTMLCímsorSzint + ">";
+            return "<h" + HTMLCímsorSzint + ">" + KiírTartalmat() + "</h" + HTMLCímsorSzint + ">";
         }
 
     }

@@ -9,7 +9,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 
         public override string Kiír()
         {
-            return "<html>\n<body>\n" + KiírTartalamat() + "\n</body>\n</html>";
+            return "<html>\n<body>\n" + KiírTartalmat() + "\n</body>\n</html>";
         }
 
         protected override string Elválasztó { get { return "\n"; } }

@@ -9,7 +9,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 
         public override string Kiír()
         {
-            return "<strong>" + KiírTartalamat() + "</strong>";
+            return "<strong>" + KiírTartalmat() + "</strong>";
         }
 
     }

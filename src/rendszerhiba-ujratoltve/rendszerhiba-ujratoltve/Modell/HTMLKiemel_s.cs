@@ -9,7 +9,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 
         public override string Kiír()
         {
-            return "<em>" + KiírTartalamat() + "</em>";
+            return "<em>" + KiírTartalmat() + "</em>";
         }
 
     }

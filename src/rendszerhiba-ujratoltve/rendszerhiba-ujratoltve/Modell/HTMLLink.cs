@@ -15,7 +15,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 
         public override string Kiír()
         {
-            return "<a href=\"" + Hivatkozás.Replace("\"","%22") + "\">" + KiírTartalamat() + "</a>";
+            return "<a href=\"" + Hivatkozás.Replace("\"","%22") + "\">" + KiírTartalmat() + "</a>";
         }
 
     }

@@ -2,7 +2,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 {
     interface IMarkdownElemÉrtelmező
     {
-        bool Értelemezhető(string szöveg, int index);
+        bool Értelmezhető(string szöveg, int index);
         IHTMLElem Értelmez(string szöveg, ref int index);
     }
 }

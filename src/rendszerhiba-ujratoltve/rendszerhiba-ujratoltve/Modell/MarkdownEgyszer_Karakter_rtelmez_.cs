@@ -2,7 +2,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 {
     class MarkdownEgyszerűKarakterÉrtelmező : IMarkdownElemÉrtelmező
     {
-        public bool Értelemezhető(string szöveg, int index)
+        public bool Értelmezhető(string szöveg, int index)
         {
             return true;
         }

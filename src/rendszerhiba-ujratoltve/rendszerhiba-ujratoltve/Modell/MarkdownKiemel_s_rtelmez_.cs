@@ -4,7 +4,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 {
     class MarkdownKiemelésÉrtelmező : IMarkdownElemÉrtelmező
     {
-        public bool Értelemezhető(string szöveg, int index)
+        public bool Értelmezhető(string szöveg, int index)
         {
             return szöveg[index] == '*';
         }

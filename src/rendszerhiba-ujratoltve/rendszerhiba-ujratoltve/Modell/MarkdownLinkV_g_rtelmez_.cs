@@ -2,7 +2,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 {
     class MarkdownLinkVégÉrtelmező : IMarkdownElemÉrtelmező
     {
-        public bool Értelemezhető(string szöveg, int index)
+        public bool Értelmezhető(string szöveg, int index)
         {
             return szöveg[index] == ']' || szöveg[index] == ')';
         }

@@ -5,7 +5,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 {
     class MarkdownLinkÉrtelmező : IMarkdownElemÉrtelmező
     {
-        public bool Értelemezhető(string szöveg, int index)
+        public bool Értelmezhető(string szöveg, int index)
         {
             return szöveg[index] == '[';
         }

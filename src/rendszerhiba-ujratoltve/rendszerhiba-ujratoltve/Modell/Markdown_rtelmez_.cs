@@ -10,7 +10,7 @@ namespace Rendszerhiba_Újratöltve.Modell
         private static IEnumerable<IMarkdownElemÉrtelmező> értelmezők  = new IMarkdownElemÉrtelmező[]
         {
       
-    new MarkdownBackslashÉrtelemző(),
+    new MarkdownBackslashÉrtelmező(),
       new MarkdownLinkÉrtelmező(),
       new MarkdownLinkVégÉrtelmező(),
       
@@ -20,7 +20,7 @@ namespace Rendszerhiba_Újratöltve.Modell
         public static HTMLDokumentum Értelmez(string értelmezendőSzöveg)
         {
             return new HTMLDokumentum(BekezdésekreBontás(értelmezendőSzöveg)
-              .Select(bekezdés => BekezdésÉrtelemezés(bekezdés)));
+              .Select(bekezdés => BekezdésÉrtelmezés(bekezdés)));
         }
 
         private static IEnumerable<string> BekezdésekreBontás(string szöveg)
@@ -49,12 +49,12 @@ namespace Rendszerhiba_Újratöltve.Modell
             return lista;
         }
 
-        private static IHTMLElem BekezdésÉrtelemezés(string szöveg)
+        private static IHTMLElem BekezdésÉrtelmezés(string szöveg)
         {
             szöveg = szöveg.TrimStart(null);
             if (CímsorE(szöveg))
             {
-                return CímsorÉrtelemezés(szöveg);
+                return CímsorÉrtelmezés(szöveg);
             }
             else
             {
@@ -68,7 +68,7 @@ namespace Rendszerhiba_Újratöltve.Modell
             return sor.StartsWith("#") && sor.TrimStart('#').StartsWith(" ");
         }
 
-        private static IHTMLElem CímsorÉrtelemezés(string szöveg)
+        private static IHTMLElem CímsorÉrtelmezés(string szöveg)
         {
             var index = szöveg.IndexOf(' ');
             return new HTMLCímsor(index, EgyszerűSzövegÉrtelmezés(szöveg.Substring(index + 1)));
@@ -140,7 +140,7 @@ namespace Rendszerhiba_Újratöltve.Modell
                 }
 
                 var index2 = index;
-                var értelmező = értelmezők.First(é => é.Értelemezhető(szöveg, index2) && (linkben || !(é is MarkdownLinkVégÉrtelmező)));
+                var értelmező = értelmezők.First(é => é.Értelmezhető(szöveg, index2) && (linkben || !(é is MarkdownLinkVégÉrtelmező)));
                 var elem = értelmező.Értelmez(szöveg, ref index);
                 if (elem == null)
                 {

@@ -15,7 +15,7 @@ namespace Rendszerhiba_Újratöltve.Modell
 
         protected IEnumerable<IHTMLElem> Elemek { get; private set; }
 
-        protected string KiírTartalamat() {
+        protected string KiírTartalmat() {
             return string.Join(Elválasztó, Elemek.Select(elem => elem.Kiír()));
         }
         protected virtual string Elválasztó { get { return ""; } }

@@ -2,9 +2,9 @@ using System;
 
 namespace Rendszerhiba_Újratöltve.Modell
 {
-    class MarkdownFontosÉrtelemező : IMarkdownElemÉrtelmező
+    class MarkdownFontosÉrtelmező : IMarkdownElemÉrtelmező
     {
-        public bool Értelemezhető(string szöveg, int index)
+        public bool Értelmezhető(string szöveg, int index)
         {
             if (szöveg.Length < index + 2)
                 return false;

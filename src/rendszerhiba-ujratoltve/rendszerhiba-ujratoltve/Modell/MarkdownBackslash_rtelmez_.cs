@@ -1,8 +1,8 @@
 namespace Rendszerhiba_Újratöltve.Modell
 {
-    class MarkdownBackslashÉrtelemző : IMarkdownElemÉrtelmező
+    class MarkdownBackslashÉrtelmező : IMarkdownElemÉrtelmező
     {
-        public bool Értelemezhető(string szöveg, int index)
+        public bool Értelmezhető(string szöveg, int index)
         {
             return szöveg[index] == '\\' && index + 1 < szöveg.Length;
         }
