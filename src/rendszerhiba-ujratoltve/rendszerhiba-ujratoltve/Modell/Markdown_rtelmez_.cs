@@ -139,8 +139,8 @@ namespace Rendszerhiba_Újratöltve.Modell
                     continue;
                 }
 
-                var index2 = index;
-                var értelmező = értelmezők.First(é => é.Értelmezhető(szöveg, index2) && (linkben || !(é is MarkdownLinkVégÉrtelmező)));
+                var aktuálisIndex = index;
+                var értelmező = értelmezők.First(é => é.Értelmezhető(szöveg, aktuálisIndex) && (linkben || !(é is MarkdownLinkVégÉrtelmező)));
                 var elem = értelmező.Értelmez(szöveg, ref index);
                 if (elem == null)
                 {
